@@ -616,15 +616,15 @@ public class ClientPacketMgr {
         case GameServerPktType.BOSS_PICK_PRIZE_RECEIVE:
             // Unlike most cases, this one checks the cast first. A packet of the wrong class
             // leaves the stream empty instead of throwing.
-            if ((testData as BossPickPrizeReceive) != null) {
-                Serializer.Serialize<com.torlebex.xxjn.proto.PickPrizeReceiveRequest>(m, (testData as BossPickPrizeReceive).data);
+            if (testData is BossPickPrizeReceive prizeReceive) {
+                Serializer.Serialize<com.torlebex.xxjn.proto.PickPrizeReceiveRequest>(m, prizeReceive.data);
             }
                 break;
         case GameServerPktType.BOSS_RETENTION_INFO:
             // Same guard as the case above: a mismatched packet produces an empty stream rather
             // than a NullReferenceException.
-            if ((testData as BossRetentionInfo) != null) {
-                Serializer.Serialize<com.torlebex.xxjn.proto.GetRetentionInfoRequest>(m, (testData as BossRetentionInfo).data);
+            if (testData is BossRetentionInfo retentionInfo) {
+                Serializer.Serialize<com.torlebex.xxjn.proto.GetRetentionInfoRequest>(m, retentionInfo.data);
             }
                 break;
         case GameServerPktType.FIND_FRIEND:
