@@ -2,7 +2,7 @@ using System;
 using com.torlebex.xxjn.proto;
 using Xunit;
 
-// J1: an outgoing packet turns into the bytes of the message its type number names.
+// An outgoing packet turns into the bytes of the message its type number names.
 public class EncodeTests
 {
     static string Encode(BasePacket packet, int pktType)

@@ -4,7 +4,7 @@ using com.torlebex.xxjn.proto;
 using ProtoBuf;
 using Xunit;
 
-// J2 to J14: replies from the server, decoded from bytes as the client reads them.
+// Replies from the server, decoded from bytes as the client reads them.
 public class ReplyTests
 {
     static T Decode<T>(string hex)
